@@ -18,7 +18,7 @@ namespace ConvertRakutenCsv
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Assembly assm = Assembly.GetEntryAssembly();
-            string strAppLocation = assm.Location.Substring(0, assm.Location.LastIndexOf("\\")) + "\\";
+            string strAppLocation = assm.Location.Substring(0, assm.Location.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar;
             try
             {
                 string[] args = System.Environment.GetCommandLineArgs();

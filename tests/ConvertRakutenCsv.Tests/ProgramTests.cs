@@ -1,0 +1,107 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using CsvHelper;
+using Xunit;
+
+namespace ConvertRakutenCsv.Tests
+{
+    // ConvertRakutenCsv.exe is run under mono as its users run it; both tests share the exe's ConvertLog.txt, so they stay in one class and run one after the other.
+    public class ProgramTests
+    {
+        static readonly Encoding Sjis = Encoding.GetEncoding("shift_jis");
+        static readonly string ExeFolder = AppDomain.CurrentDomain.BaseDirectory;
+
+        static string NewFolder(string csv)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "order.csv"), csv, Sjis);
+            return folder;
+        }
+
+        static Process StartExe(string file)
+        {
+            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(ExeFolder, "ConvertRakutenCsv.exe") + "\" \"" + file + "\"") { UseShellExecute = false };
+            return Process.Start(info);
+        }
+
+        static string Run(string file, string args)
+        {
+            var info = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var process = Process.Start(info))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output;
+            }
+        }
+
+        static string[] LogLines()
+        {
+            return File.ReadAllLines(Path.Combine(ExeFolder, "ConvertLog.txt"), Sjis);
+        }
+
+        [Fact]
+        public void ConvertsSkuColumnsAndRenamesToGetOrderResult()
+        {
+            string folder = NewFolder(
+                "注文番号,商品番号,項目・選択肢,システム連携用SKU番号,SKU情報\r\n" +
+                "1,ITEM-A,,SKU-A,色:赤\r\n" +
+                "2,ITEM-B,サイズ:M,,色:青\r\n" +
+                "3,ITEM-C,ラッピング:有,SKU-C,\r\n");
+
+            using (var process = StartExe(Path.Combine(folder, "order.csv")))
+            {
+                Assert.True(process.WaitForExit(60000));
+            }
+
+            Assert.False(File.Exists(Path.Combine(folder, "order.csv")));
+            string text = File.ReadAllText(Path.Combine(folder, "GetOrderResult.csv"), Sjis);
+            Assert.Matches(new Regex("^(\"([^\"]|\"\")*\"(,|\r?\n))+$"), text);
+            using (var reader = new CsvReader(new StringReader(text)))
+            {
+                reader.Read();
+                reader.ReadHeader();
+                var rows = new[] { new[] { "SKU-A", "色:赤" }, new[] { "ITEM-B", "色:青\r\nサイズ:M" }, new[] { "SKU-C", "ラッピング:有" } };
+                foreach (var row in rows)
+                {
+                    Assert.True(reader.Read());
+                    Assert.Equal(row, new[] { reader.GetField("商品番号"), reader.GetField("項目・選択肢") });
+                }
+                Assert.False(reader.Read());
+            }
+            Assert.EndsWith("処理完了", LogLines().Last());
+        }
+
+        [Fact]
+        public void StopsWithWarningWhenGetOrderResultExists()
+        {
+            string folder = NewFolder("注文番号,商品番号\r\n1,ITEM-A\r\n");
+            File.WriteAllText(Path.Combine(folder, "GetOrderResult.csv"), "old", Sjis);
+
+            using (var process = StartExe(Path.Combine(folder, "order.csv")))
+            {
+                var wait = Stopwatch.StartNew();
+                while (!Run("xwininfo", "-root -tree").Contains("\"警告\"") && wait.Elapsed.TotalSeconds < 60)
+                {
+                    System.Threading.Thread.Sleep(200);
+                }
+                // The dialog takes the focus a moment after it is listed, so Return is pressed until the exe ends.
+                for (int i = 0; i < 30 && !process.HasExited; i++)
+                {
+                    Run("xdotool", "key Return");
+                    process.WaitForExit(1000);
+                }
+                Assert.True(process.HasExited);
+            }
+
+            Assert.Equal("注文番号,商品番号\r\n1,ITEM-A\r\n", File.ReadAllText(Path.Combine(folder, "order.csv"), Sjis));
+            Assert.Equal("old", File.ReadAllText(Path.Combine(folder, "GetOrderResult.csv"), Sjis));
+            Assert.Contains(LogLines().Skip(LogLines().Length - 2), line => line.EndsWith("フォルダチェックNG"));
+        }
+    }
+}
