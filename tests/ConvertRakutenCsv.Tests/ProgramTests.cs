@@ -101,7 +101,8 @@ namespace ConvertRakutenCsv.Tests
 
             Assert.Equal("注文番号,商品番号\r\n1,ITEM-A\r\n", File.ReadAllText(Path.Combine(folder, "order.csv"), Sjis));
             Assert.Equal("old", File.ReadAllText(Path.Combine(folder, "GetOrderResult.csv"), Sjis));
-            Assert.Contains(LogLines().Skip(LogLines().Length - 2), line => line.EndsWith("フォルダチェックNG"));
+            string[] log = LogLines();
+            Assert.Contains(log.Skip(log.Length - 2), line => line.EndsWith("フォルダチェックNG"));
         }
     }
 }
