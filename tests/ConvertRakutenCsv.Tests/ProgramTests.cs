@@ -80,7 +80,8 @@ namespace ConvertRakutenCsv.Tests
         [Fact]
         public void StopsWithWarningWhenGetOrderResultExists()
         {
-            string folder = NewFolder("注文番号,商品番号\r\n1,ITEM-A\r\n");
+            string csv = "注文番号,商品番号\r\n1,ITEM-A\r\n";
+            string folder = NewFolder(csv);
             File.WriteAllText(Path.Combine(folder, "GetOrderResult.csv"), "old", Sjis);
 
             using (var process = StartExe(Path.Combine(folder, "order.csv")))
@@ -99,7 +100,7 @@ namespace ConvertRakutenCsv.Tests
                 Assert.True(process.HasExited);
             }
 
-            Assert.Equal("注文番号,商品番号\r\n1,ITEM-A\r\n", File.ReadAllText(Path.Combine(folder, "order.csv"), Sjis));
+            Assert.Equal(csv, File.ReadAllText(Path.Combine(folder, "order.csv"), Sjis));
             Assert.Equal("old", File.ReadAllText(Path.Combine(folder, "GetOrderResult.csv"), Sjis));
             string[] log = LogLines();
             Assert.Contains(log.Skip(log.Length - 2), line => line.EndsWith("フォルダチェックNG"));
