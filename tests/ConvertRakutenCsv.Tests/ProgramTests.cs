@@ -23,9 +23,10 @@ namespace ConvertRakutenCsv.Tests
             return folder;
         }
 
-        static Process StartExe(string file)
+        // The file is named as the README's start names it, relative to the folder it is in.
+        static Process StartExe(string folder)
         {
-            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(ExeFolder, "ConvertRakutenCsv.exe") + "\" \"" + file + "\"") { UseShellExecute = false };
+            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(ExeFolder, "ConvertRakutenCsv.exe") + "\" order.csv") { UseShellExecute = false, WorkingDirectory = folder };
             return Process.Start(info);
         }
 
@@ -49,12 +50,12 @@ namespace ConvertRakutenCsv.Tests
         public void ConvertsSkuColumnsAndRenamesToGetOrderResult()
         {
             string folder = NewFolder(
-                "注文番号,商品番号,項目・選択肢,システム連携用SKU番号,SKU情報\r\n" +
-                "1,ITEM-A,,SKU-A,色:赤\r\n" +
-                "2,ITEM-B,サイズ:M,,色:青\r\n" +
-                "3,ITEM-C,ラッピング:有,SKU-C,\r\n");
+                "注文番号,商品番号,項目・選択肢,システム連携用SKU番号,SKU情報,消費税合計,外税合計,送付先消費税合計,送付先外税合計\r\n" +
+                "1,ITEM-A,,SKU-A,色:赤,80,100,40,50\r\n" +
+                "2,ITEM-B,サイズ:M,,色:青,80,100,40,50\r\n" +
+                "3,ITEM-C,ラッピング:有,SKU-C,,80,100,40,50\r\n");
 
-            using (var process = StartExe(Path.Combine(folder, "order.csv")))
+            using (var process = StartExe(folder))
             {
                 Assert.True(process.WaitForExit(60000));
             }
@@ -71,6 +72,7 @@ namespace ConvertRakutenCsv.Tests
                 {
                     Assert.True(reader.Read());
                     Assert.Equal(row, new[] { reader.GetField("商品番号"), reader.GetField("項目・選択肢") });
+                    Assert.Equal(new[] { "80", "100", "40", "50" }, new[] { "消費税合計", "外税合計", "送付先消費税合計", "送付先外税合計" }.Select(name => reader.GetField(name)));
                 }
                 Assert.False(reader.Read());
             }
@@ -84,7 +86,7 @@ namespace ConvertRakutenCsv.Tests
             string folder = NewFolder(csv);
             File.WriteAllText(Path.Combine(folder, "GetOrderResult.csv"), "old", Sjis);
 
-            using (var process = StartExe(Path.Combine(folder, "order.csv")))
+            using (var process = StartExe(folder))
             {
                 var wait = Stopwatch.StartNew();
                 while (!Run("xwininfo", "-root -tree").Contains("\"警告\"") && wait.Elapsed.TotalSeconds < 60)

@@ -100,7 +100,7 @@ namespace ConvertRakutenCsvLibrary
             AddLog("ファイル出力終了");
 
             // ファイル名を変更
-            string moveFile = Path.GetDirectoryName(file) + Path.DirectorySeparatorChar + "GetOrderResult.csv";
+            string moveFile = Path.Combine(Path.GetDirectoryName(file), "GetOrderResult.csv");
             File.Move(file, moveFile);
         }
 
@@ -110,7 +110,7 @@ namespace ConvertRakutenCsvLibrary
         public void GetOrderResultCheck(string file)
         {
             // 変換ファイル出力先フォルダ内に既にGetOrderResult.csvが存在するか確認
-            if (File.Exists(Path.GetDirectoryName(file) + Path.DirectorySeparatorChar + "GetOrderResult.csv"))
+            if (File.Exists(Path.Combine(Path.GetDirectoryName(file), "GetOrderResult.csv")))
             {
                 // 注文データ取得出力先フォルダは変換ツールを実行することで自動でGetOrderResultに名前が変わるため変換ファイル出力先フォルダ内にGetOrderResult.csvが存在する場合は処理を止める
                 if (MessageBox.Show("変換ファイル出力先フォルダ内に\r\nGetOrderResult.csvが既に存在します", "警告", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)

@@ -230,6 +230,8 @@ namespace ConvertRakutenCsvLibrary
             public string additionalFeeOccurAmountToUser { get; set; }
             // 店舗負担金合計
             public string additionalFeeOccurAmountToShop { get; set; }
+            // 外税合計
+            public string GoodsOuterTax { get; set; }
             // 決済手数料税率
             public string paymentChargeTaxRate { get; set; }
             // ラッピング税率1
@@ -240,6 +242,8 @@ namespace ConvertRakutenCsvLibrary
             public string WrappingTaxRate2 { get; set; }
             // ラッピング税額2
             public string WrappingTaxPrice2 { get; set; }
+            // 送付先外税合計
+            public string PackageGoodsOuterTax { get; set; }
             // 送付先送料税率
             public string postageTaxRate { get; set; }
             // 送付先代引料税率
@@ -444,13 +448,13 @@ namespace ConvertRakutenCsvLibrary
                 Map(m => m.paymentCharge).Index(i++, -1).Name("決済手数料");
                 Map(m => m.additionalFeeOccurAmountToUser).Index(i++, -1).Name("注文者負担金合計");
                 Map(m => m.additionalFeeOccurAmountToShop).Index(i++, -1).Name("店舗負担金合計");
-                Map(m => m.GoodsTax).Index(i++, -1).Name("外税合計");
+                Map(m => m.GoodsOuterTax).Index(i++, -1).Name("外税合計");
                 Map(m => m.paymentChargeTaxRate).Index(i++, -1).Name("決済手数料税率");
                 Map(m => m.WrappingTaxRate1).Index(i++, -1).Name("ラッピング税率1");
                 Map(m => m.WrappingTaxPrice1).Index(i++, -1).Name("ラッピング税額1");
                 Map(m => m.WrappingTaxRate2).Index(i++, -1).Name("ラッピング税率2");
                 Map(m => m.WrappingTaxPrice2).Index(i++, -1).Name("ラッピング税額2");
-                Map(m => m.PackageGoodsTax).Index(i++, -1).Name("送付先外税合計");
+                Map(m => m.PackageGoodsOuterTax).Index(i++, -1).Name("送付先外税合計");
                 Map(m => m.postageTaxRate).Index(i++, -1).Name("送付先送料税率");
                 Map(m => m.deliveryTaxRate).Index(i++, -1).Name("送付先代引料税率");
                 Map(m => m.ItemTaxRate).Index(i++, -1).Name("商品税率");
