@@ -45,9 +45,7 @@ namespace ConvertRakutenCsv
             }
             catch (Exception e)
             {
-                string str = e.ToString();
-                string caption = "例外発生";
-                if (MessageBox.Show(str, caption, MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
+                if (MessageBox.Show(e.ToString(), "例外発生", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                 {
                     Application.Exit();
                 }

@@ -100,8 +100,7 @@ namespace ConvertRakutenCsvLibrary
             AddLog("ファイル出力終了");
 
             // ファイル名を変更
-            string moveFile = Path.Combine(Path.GetDirectoryName(file), "GetOrderResult.csv");
-            File.Move(file, moveFile);
+            File.Move(file, Path.Combine(Path.GetDirectoryName(file), "GetOrderResult.csv"));
         }
 
         //<summary>
@@ -141,9 +140,8 @@ namespace ConvertRakutenCsvLibrary
         //〈/summary〉
         public void AddLog(string messgae)
         {
-            DateTime dt = DateTime.Now;
             StreamWriter streamWriter = new StreamWriter(logPath, true, enc);
-            streamWriter.WriteLine(dt.ToString("yyyy/MM/dd HH:mm:ss") + "   " + messgae);
+            streamWriter.WriteLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "   " + messgae);
             streamWriter.Close();
         }
     }
