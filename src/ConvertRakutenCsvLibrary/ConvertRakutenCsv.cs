@@ -138,10 +138,10 @@ namespace ConvertRakutenCsvLibrary
         //〈summary〉
         //ログ生成
         //〈/summary〉
-        public void AddLog(string messgae)
+        public void AddLog(string message)
         {
             StreamWriter streamWriter = new StreamWriter(logPath, true, enc);
-            streamWriter.WriteLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "   " + messgae);
+            streamWriter.WriteLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "   " + message);
             streamWriter.Close();
         }
     }

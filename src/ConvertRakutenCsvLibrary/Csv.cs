@@ -55,7 +55,7 @@ namespace ConvertRakutenCsvLibrary
             // 楽天確認中フラグ
             public string RakutenConfirmFlag { get; set; }
             // 警告表示タイプ
-            public string CautionDiaplayType { get; set; }
+            public string CautionDisplayType { get; set; }
             // 楽天会員フラグ
             public string RakutenMemberFlag { get; set; }
             // 購入履歴修正有無フラグ
@@ -113,7 +113,7 @@ namespace ConvertRakutenCsvLibrary
             // 申込お届け回数
             public string ReserveDeliveryCount { get; set; }
             // 送付先ID
-            public string PackageBascketId { get; set; }
+            public string PackageBasketId { get; set; }
             // 送付先送料
             public string PackagePostagePrice { get; set; }
             // 送付先代引料
@@ -360,7 +360,7 @@ namespace ConvertRakutenCsvLibrary
                 Map(m => m.EqualSenderFlag).Index(i++, -1).Name("送付先一致フラグ");
                 Map(m => m.IsolatedIslandFlag).Index(i++, -1).Name("離島フラグ");
                 Map(m => m.RakutenConfirmFlag).Index(i++, -1).Name("楽天確認中フラグ");
-                Map(m => m.CautionDiaplayType).Index(i++, -1).Name("警告表示タイプ");
+                Map(m => m.CautionDisplayType).Index(i++, -1).Name("警告表示タイプ");
                 Map(m => m.RakutenMemberFlag).Index(i++, -1).Name("楽天会員フラグ");
                 Map(m => m.ModifyFlag).Index(i++, -1).Name("購入履歴修正有無フラグ");
                 Map(m => m.GoodsPrice).Index(i++, -1).Name("商品合計金額");
@@ -389,7 +389,7 @@ namespace ConvertRakutenCsvLibrary
                 Map(m => m.OrdererSex).Index(i++, -1).Name("注文者性別");
                 Map(m => m.ReserveNumber).Index(i++, -1).Name("申込番号");
                 Map(m => m.ReserveDeliveryCount).Index(i++, -1).Name("申込お届け回数");
-                Map(m => m.PackageBascketId).Index(i++, -1).Name("送付先ID");
+                Map(m => m.PackageBasketId).Index(i++, -1).Name("送付先ID");
                 Map(m => m.PackagePostagePrice).Index(i++, -1).Name("送付先送料");
                 Map(m => m.PackageDeliveryPrice).Index(i++, -1).Name("送付先代引料");
                 Map(m => m.PackageGoodsTax).Index(i++, -1).Name("送付先消費税合計");
